@@ -1,0 +1,8 @@
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+
+namespace PrimaryInterOp.SoftKey
+{
+	 [ComVisible(false)]
+	 public delegate void _DMenuBarEvents_HelpEventHandler([MarshalAs(UnmanagedType.BStr)] string strModule, [MarshalAs(UnmanagedType.BStr)] string strKey);
+}
