@@ -335,6 +335,16 @@ namespace PrimaryInterOp.SoftKey {
             }
         }
         
+        event _DMenuBarEvents_SoftKeyEventHandler _DMenuBarEvents_Event.SoftKey { add { this.add_SoftKey(value); } remove { this.remove_SoftKey(value); } }
+        
+        event _DMenuBarEvents_CheckModulProcEventHandler _DMenuBarEvents_Event.CheckModulProc { add { this.add_CheckModulProc(value); } remove { this.remove_CheckModulProc(value); } }
+        
+        event _DMenuBarEvents_EnableModulProcEventHandler _DMenuBarEvents_Event.EnableModulProc { add { this.add_EnableModulProc(value); } remove { this.remove_EnableModulProc(value); } }
+        
+        event _DMenuBarEvents_InitOKEventHandler _DMenuBarEvents_Event.InitOK { add { this.add_InitOK(value); } remove { this.remove_InitOK(value); } }
+        
+        event _DMenuBarEvents_HelpEventHandler _DMenuBarEvents_Event.Help { add { this.add_Help(value); } remove { this.remove_Help(value); } }
+        
         public _DMenuBarEvents_EventProvider(object aContainer) {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(aContainer));
         }

@@ -335,6 +335,16 @@ namespace PrimaryInterOp.SoftKey {
             }
         }
         
+        event _DSoftKeyBarEvents_SoftKeyEventHandler _DSoftKeyBarEvents_Event.SoftKey { add { this.add_SoftKey(value); } remove { this.remove_SoftKey(value); } }
+        
+        event _DSoftKeyBarEvents_CheckModulProcEventHandler _DSoftKeyBarEvents_Event.CheckModulProc { add { this.add_CheckModulProc(value); } remove { this.remove_CheckModulProc(value); } }
+        
+        event _DSoftKeyBarEvents_EnableModulProcEventHandler _DSoftKeyBarEvents_Event.EnableModulProc { add { this.add_EnableModulProc(value); } remove { this.remove_EnableModulProc(value); } }
+        
+        event _DSoftKeyBarEvents_InitOKEventHandler _DSoftKeyBarEvents_Event.InitOK { add { this.add_InitOK(value); } remove { this.remove_InitOK(value); } }
+        
+        event _DSoftKeyBarEvents_HelpEventHandler _DSoftKeyBarEvents_Event.Help { add { this.add_Help(value); } remove { this.remove_Help(value); } }
+        
         public _DSoftKeyBarEvents_EventProvider(object aContainer) {
             this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.UCOMIConnectionPointContainer)(aContainer));
         }

@@ -46,11 +46,11 @@ namespace PrimaryInterOp.SoftKey
 
 		  [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		  [DispId(1310)]
-		  public virtual extern void EnableModulProc([In] [MarshalAs(UnmanagedType.BStr)] string strModul, [In] short nProcID, [In] bool bEnable);
+		  extern void _DSoftKeyBar.EnableModulProc([In] [MarshalAs(UnmanagedType.BStr)] string strModul, [In] short nProcID, [In] bool bEnable);
 
 		  [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		  [DispId(1311)]
-		  public virtual extern void CheckModulProc([In] [MarshalAs(UnmanagedType.BStr)] string strModul, [In] short nProcID, [In] bool bCheck);
+		  extern void _DSoftKeyBar.CheckModulProc([In] [MarshalAs(UnmanagedType.BStr)] string strModul, [In] short nProcID, [In] bool bCheck);
 
 		  [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		  [DispId(1322)]
@@ -80,5 +80,15 @@ namespace PrimaryInterOp.SoftKey
 		  [MethodImpl(MethodImplOptions.PreserveSig | MethodImplOptions.InternalCall)]
 		  [DispId(1327)]
 		  public virtual extern void GetMenuInfo([In] [MarshalAs(UnmanagedType.BStr)] string strMenuText, [In] [Out] ref bool pbExist, [In] [Out] ref bool pbEnabled, [In] [Out] ref bool pbChecked, [In] [Out] ref bool pbPopup, [In] [Out] ref bool pbHilited, [In] [Out] ref short pnShortCut, [In] [Out] ref short pnCount);
+
+		  public virtual extern event _DSoftKeyBarEvents_SoftKeyEventHandler SoftKey;
+
+		  public virtual extern event _DSoftKeyBarEvents_CheckModulProcEventHandler CheckModulProc;
+
+		  public virtual extern event _DSoftKeyBarEvents_EnableModulProcEventHandler EnableModulProc;
+
+		  public virtual extern event _DSoftKeyBarEvents_InitOKEventHandler InitOK;
+
+		  public virtual extern event _DSoftKeyBarEvents_HelpEventHandler Help;
 	 }
 }
