@@ -18,21 +18,21 @@ namespace PrimaryInterOp.SoftKey {
         
         public int m_dwCookie;
         
-        public void SoftKey(string bstrItemName, short nSoftKeyID, string bstrModulName) {
+        public void SoftKey(string strModul, short nProcID, string strParam) {
             if ((this.m_SoftKeyDelegate != null)) {
-                this.m_SoftKeyDelegate(bstrItemName, nSoftKeyID, bstrModulName);
+                this.m_SoftKeyDelegate(strModul, nProcID, strParam);
             }
         }
         
-        public void CheckModulProc(short nSoftKeyID, bool IsChecked) {
+        public void CheckModulProc(short nProcID, bool bCheck) {
             if ((this.m_CheckModulProcDelegate != null)) {
-                this.m_CheckModulProcDelegate(nSoftKeyID, IsChecked);
+                this.m_CheckModulProcDelegate(nProcID, bCheck);
             }
         }
         
-        public void EnableModulProc(short nSoftKeyID, bool IsEnabled) {
+        public void EnableModulProc(short nProcID, bool bEnable) {
             if ((this.m_EnableModulProcDelegate != null)) {
-                this.m_EnableModulProcDelegate(nSoftKeyID, IsEnabled);
+                this.m_EnableModulProcDelegate(nProcID, bEnable);
             }
         }
         
@@ -42,9 +42,9 @@ namespace PrimaryInterOp.SoftKey {
             }
         }
         
-        public void Help(string bstrModulName, string bstrFileName) {
+        public void Help(string strModule, string strKey) {
             if ((this.m_HelpDelegate != null)) {
-                this.m_HelpDelegate(bstrModulName, bstrFileName);
+                this.m_HelpDelegate(strModule, strKey);
             }
         }
         
