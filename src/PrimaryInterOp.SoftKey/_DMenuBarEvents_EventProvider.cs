@@ -77,26 +77,8 @@ namespace PrimaryInterOp.SoftKey {
         /// Private helper methods
         /// </summary>
         private void Init() {
-            System.Runtime.InteropServices.UCOMIConnectionPoint tmpConnectionPoint = null;
-            System.Guid tmpIID = new System.Guid(new byte[] {
-                        135,
-                        13,
-                        102,
-                        9,
-                        168,
-                        172,
-                        207,
-                        17,
-                        145,
-                        141,
-                        0,
-                        32,
-                        175,
-                        60,
-                        18,
-                        206});
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out tmpConnectionPoint);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.UCOMIConnectionPoint)(tmpConnectionPoint));
+            System.Guid tmpIID = typeof(_DMenuBarEvents).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref tmpIID, out this.m_ConnectionPoint);
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
         }
         
