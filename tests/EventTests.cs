@@ -20,7 +20,7 @@ public class MenuBarEventTests : EventTests<_DMenuBarEvents_Event>
 }
 
 /// <summary>
-/// Jobs 1 and 2: handlers added on a control's event interface receive what the control fires; a removed one receives nothing more.
+/// Handlers added on a control's event interface receive what the control fires; a removed one receives nothing more.
 /// </summary>
 public abstract class EventTests<T>
 {
